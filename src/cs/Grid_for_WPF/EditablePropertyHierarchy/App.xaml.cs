@@ -8,7 +8,7 @@ namespace _216452_EditablePropertyHierarchy
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void InitializeComponent()
 		{
-			this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+			this.StartupUri = new Uri("Window1.xaml", UriKind.Relative);
 		}
 
 		[System.Diagnostics.DebuggerNonUserCode]
